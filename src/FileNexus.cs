@@ -154,7 +154,7 @@ namespace EditPlusForNET
 			// matches, so the list stays empty. Setting index 0 on the next line raises
 			// SelectedIndexChanged, which fills the list with all files. Keep this order if both
 			// lines are changed.
-			m_tvFolderView.SelectedNode = m_tvFolderView.Nodes[1]; 
+			m_tvFolderView.SelectedNode = m_tvFolderView.Nodes[Math.Min(1, m_tvFolderView.Nodes.Count - 1)]; 
 			cboFileType.SelectedIndex = 0;
 		}
 		#endregion

@@ -403,19 +403,19 @@ namespace EditPlusForNET
 						tvURLSnippets.SelectedNode.Tag = 58;
 						break;
 					case 59:
-						tvURLSnippets.SelectedNode.Tag = 60;
+						tvURLSnippets.SelectedNode.Tag = 59;
 						break;
 					case 60:
-						tvURLSnippets.SelectedNode.Tag = 61;
+						tvURLSnippets.SelectedNode.Tag = 60;
 						break;
 					case 61:
-						tvURLSnippets.SelectedNode.Tag = 62;
+						tvURLSnippets.SelectedNode.Tag = 61;
 						break;
 					case 62:
-						tvURLSnippets.SelectedNode.Tag = 63;
+						tvURLSnippets.SelectedNode.Tag = 62;
 						break;
 					case 63:
-						tvURLSnippets.SelectedNode.Tag = 64;
+						tvURLSnippets.SelectedNode.Tag = 63;
 						break;
 				}
 			}

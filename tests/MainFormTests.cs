@@ -159,7 +159,7 @@ namespace EditPlusForNET.Tests
 
 			Assert.Null(editControl.syntaxEditor);
 			Assert.True(editControl.IsDisposed);
-			Assert.Equal(1, Documents.TabPages.Count);
+			Assert.Single(Documents.TabPages);
 		}
 
 		[Fact]

@@ -381,12 +381,11 @@ namespace EditPlusForNET
 		private void menuFileNewTemplate_Click(object sender, System.EventArgs e)
 		{
 			FieldInfo field = (FieldInfo)((MenuItem)sender).Tag;
-			bool cSharp = field.Name.EndsWith("_CSHARP");
-			string fileName = cSharp ? "Untitled.cs" : "Untitled.vb";
+			string fileName = field.Name.EndsWith("_CSHARP") ? "Untitled.cs" : "Untitled.vb";
 			EditControl editControl = NewDocument(fileName);
 			editControl.syntaxEditor.Document.Filename = fileName;
 			editControl.syntaxEditor.Document.Text = (string)field.GetValue(null);
-			editControl.syntaxEditor.Document.Language = new SyntaxLanguage(cSharp ? "C#" : "VB.NET");
+			editControl.syntaxEditor.Document.Language = new SyntaxLanguage(LanguageKey(fileName));
 		}
 
 		private void menuInsertTemplate_Click(object sender, System.EventArgs e)

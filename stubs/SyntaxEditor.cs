@@ -211,8 +211,7 @@ namespace ActiproSoftware.SyntaxEditor
 		/// </summary>
 		internal void InsertText(string text)
 		{
-			if (DocumentTextChanging != null)
-				DocumentTextChanging(this, new DocumentModificationEventArgs());
+			OnDocumentTextChanging();
 			m_textBox.SelectedText = text;
 			CheckSelection();
 		}
@@ -289,7 +288,13 @@ namespace ActiproSoftware.SyntaxEditor
 					changes = e.Modifiers == Keys.Control;
 					break;
 			}
-			if (changes && DocumentTextChanging != null)
+			if (changes)
+				OnDocumentTextChanging();
+		}
+
+		private void OnDocumentTextChanging()
+		{
+			if (DocumentTextChanging != null)
 				DocumentTextChanging(this, new DocumentModificationEventArgs());
 		}
 

@@ -114,6 +114,7 @@ namespace ActiproSoftware.SyntaxEditor
 			this.m_memberListBox.Visible = false;
 			this.m_memberListBox.DoubleClick += new System.EventHandler(this.m_memberListBox_DoubleClick);
 			this.m_memberListBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.m_memberListBox_KeyDown);
+			this.m_memberListBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.m_memberListBox_KeyPress);
 			this.m_memberListBox.Leave += new System.EventHandler(this.m_memberListBox_Leave);
 			// 
 			// SyntaxEditor
@@ -207,12 +208,14 @@ namespace ActiproSoftware.SyntaxEditor
 
 		#region View
 		/// <summary>
-		/// Puts text in at the caret, in place of the selection, after raising DocumentTextChanging.
+		/// Puts text in at the caret, in place of the selection, after raising DocumentTextChanging,
+		/// and redraws the view, whose lines below the insert Mono's text box leaves stale.
 		/// </summary>
 		internal void InsertText(string text)
 		{
 			OnDocumentTextChanging();
 			m_textBox.SelectedText = text;
+			m_textBox.Invalidate();
 			CheckSelection();
 		}
 
@@ -417,6 +420,17 @@ namespace ActiproSoftware.SyntaxEditor
 				e.Handled = true;
 				CloseMemberList();
 			}
+		}
+
+		/// <summary>
+		/// A printable character typed while the list is open closes it and is typed in the view.
+		/// </summary>
+		private void m_memberListBox_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			if (Char.IsControl(e.KeyChar))
+				return;
+			CloseMemberList();
+			m_textBox_KeyPress(m_textBox, e);
 		}
 
 		private void m_memberListBox_Leave(object sender, EventArgs e)

@@ -74,8 +74,14 @@ namespace EditPlusForNET.Tests
 			Assert.Equal("interface <b>System.IDisposable</b>", ((IntelliPromptMemberListItem)items["IDisposable"]).Description);
 			Assert.Equal("delegate <b>System.EventHandler</b>", ((IntelliPromptMemberListItem)items["EventHandler"]).Description);
 
-			Pick("IO");
-			Assert.Equal("System.IO", m_editControl.syntaxEditor.Document.Text);
+			// Typing on closes the list; the "." then opens the list of System.IO.
+			Ui.Raise(ShownList(), "OnKeyPress", new KeyPressEventArgs('I'));
+			Ui.Type(m_editControl, "O.");
+			Assert.Equal("System.IO.", m_editControl.syntaxEditor.Document.Text);
+			Assert.True(Listed().ContainsKey("File"));
+
+			Pick("File");
+			Assert.Equal("System.IO.File", m_editControl.syntaxEditor.Document.Text);
 			Assert.Null(ShownList());
 		}
 

@@ -369,7 +369,7 @@ else
 {
 
 }
-catch(exception e)
+catch(Exception e)
 {
 
 }
@@ -708,7 +708,8 @@ function donothing() {;}
 					// Mouseover ActImg
 					leCodeSnippet = @"<HEAD>
 <SCRIPT LANGUAGE=""JAVASCRIPT"">
-<!-- if (document.images)
+<!--
+if (document.images)
 {
 
   Button1off = new Image();
@@ -754,6 +755,7 @@ function changeImages()
 { document[changeImages.arguments[i]].src = eval(changeImages.arguments[i+1] + "".src"");
 }}}
 // -->
+</SCRIPT>
 
 </HEAD>
 
@@ -921,7 +923,7 @@ function changeImages() {
 
 				case "window":					
 					// window.status
-					leCodeSnippet = "nMouseOver=\"window.status='';return true\" onMouseOut=\"window.status='';return true\"";
+					leCodeSnippet = "onMouseOver=\"window.status='';return true\" onMouseOut=\"window.status='';return true\"";
 					break;
 
 				// This case serves "with" under JavaScript and JScript. The VB.NET "With" differs

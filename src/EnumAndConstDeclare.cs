@@ -45,6 +45,7 @@ namespace EditPlusForNET
       "// Use Ctrl-H to perform Find/Replace in a selection.\n"+
       "// Replace button1 with the name of your button. Click Replace All.\n"+
       "private System.Windows.Forms.CheckBox checkBox1; // Drag this line to your declaration section.\n"+
+      "this.checkBox1 = new System.Windows.Forms.CheckBox();\n"+
       "this.checkBox1.Location = new System.Drawing.Point(40, 10);\n"+
       "this.checkBox1.Name = \"checkBox1\";\n"+
       "this.checkBox1.Size = new System.Drawing.Size(8, 8);\n"+
@@ -57,6 +58,7 @@ namespace EditPlusForNET
       "// Use Ctrl-H to perform Find/Replace in a selection.\n"+
       "// Replace button1 with the name of your button. Click Replace All.\n"+
       "private System.Windows.Forms.ComboBox comboBox1; // Drag this line to your declaration section.\n"+
+      "this.comboBox1 = new System.Windows.Forms.ComboBox();\n"+
       "this.comboBox1.Location = new System.Drawing.Point(80, 100);\n"+
       "this.comboBox1.Name = \"comboBox1\";\n"+
       "this.comboBox1.Size = new System.Drawing.Size(121, 21);\n"+
@@ -72,6 +74,7 @@ namespace EditPlusForNET
       "// Use Ctrl-H to perform Find/Replace in a selection.\n"+
       "// Replace button1 with the name of your button. Click Replace All.\n"+
       "private System.Windows.Forms.CheckedListBox checkedListBox1; // Drag this line to your declaration section.\n"+
+      "this.checkedListBox1 = new System.Windows.Forms.CheckedListBox();\n"+
       "this.checkedListBox1.Location = new System.Drawing.Point(112, 96);\n"+
       "this.checkedListBox1.Name = \"checkedListBox1\";\n"+
       "this.checkedListBox1.Size = new System.Drawing.Size(120, 94);\n"+
@@ -86,6 +89,7 @@ namespace EditPlusForNET
       "// Use Ctrl-H to perform Find/Replace in a selection.\n"+
       "// Replace button1 with the name of your button. Click Replace All.\n"+
       "private System.Windows.Forms.DateTimePicker dateTimePicker1; // Drag this line to your declaration section.\n"+
+      "this.dateTimePicker1 = new System.Windows.Forms.DateTimePicker();\n"+
       "this.dateTimePicker1.Location = new System.Drawing.Point(16, 24);\n"+
       "this.dateTimePicker1.Name = \"dateTimePicker1\";\n"+
       "this.Controls.Add (dateTimePicker1);\n";
@@ -96,6 +100,7 @@ namespace EditPlusForNET
       "// Use Ctrl-H to perform Find/Replace in a selection.\n"+
       "// Replace button1 with the name of your button. Click Replace All.\n"+
       "private System.Windows.Forms.GroupBox groupBox1; // Drag this line to your declaration section.\n"+
+      "this.groupBox1 = new System.Windows.Forms.GroupBox();\n"+
       "this.groupBox1.Location = new System.Drawing.Point(40, 40);\n"+
       "this.groupBox1.Name = \"groupBox1\";\n"+
       "this.groupBox1.TabStop = false;\n"+
@@ -108,6 +113,7 @@ namespace EditPlusForNET
       "// Use Ctrl-H to perform Find/Replace in a selection.\n"+
       "// Replace button1 with the name of your button. Click Replace All.\n"+
       "private System.Windows.Forms.HScrollBar hScrollBar1; // Drag this line to your declaration section.\n"+
+      "this.hScrollBar1 = new System.Windows.Forms.HScrollBar();\n"+
       "this.hScrollBar1.Location = new System.Drawing.Point(40, 40);\n"+
       "this.hScrollBar1.Name = \"hScrollBar1\";\n"+
       "this.Controls.Add (hScrollBar1);\n";
@@ -125,8 +131,7 @@ namespace EditPlusForNET
       "this.components = new System.ComponentModel.Container();\n"+
       "this.imageList1 = new System.Windows.Forms.ImageList(this.components);\n"+
       "this.imageList1.ImageSize = new System.Drawing.Size(16, 16);\n"+
-      "this.imageList1.TransparentColor = System.Drawing.Color.Transparent;\n"+
-      "this.Controls.Add (imageList1);\n";
+      "this.imageList1.TransparentColor = System.Drawing.Color.Transparent;\n";
 
     public const string INSERT_CSHARP_LABEL =
       "//\n"+
@@ -238,9 +243,9 @@ namespace EditPlusForNET
       "// radioButton1\n"+
       "// Use Ctrl-H to perform Find/Replace in a selection.\n"+
       "// Replace button1 with the name of your button. Click Replace All.\n"+
-      "this.radioButton1 = new System.Windows.Forms.RadioButton();"+
+      "private System.Windows.Forms.RadioButton radioButton1;"+
       "// Drag this line to your declaration section.\n"+
-      "private System.Windows.Forms.RadioButton radioButton1;\n"+
+      "this.radioButton1 = new System.Windows.Forms.RadioButton();\n"+
       "this.radioButton1.Location = new System.Drawing.Point(40, 240);\n"+
       "this.radioButton1.Name = \"radioButton1\";\n"+
       "this.radioButton1.Text = \"radioButton1\";\n"+
@@ -511,6 +516,7 @@ namespace EditPlusForNET
       "' Replace button1 with the name of your button. Click Replace All. \n"+
       "Friend WithEvents checkBox1 As System.Windows.Forms.CheckBox " +
       "' Drag Me line to your declaration section. \n"+
+      "Me.checkBox1 = New System.Windows.Forms.CheckBox \n"+
       "Me.checkBox1.Location = New System.Drawing.Point(40, 10) \n"+
       "Me.checkBox1.Name = \"checkBox1\" \n"+
       "Me.checkBox1.Size = New System.Drawing.Size(8, 8) \n"+
@@ -524,6 +530,7 @@ namespace EditPlusForNET
       "' Replace button1 with the name of your button. Click Replace All. \n"+
       "Friend WithEvents comboBox1 As System.Windows.Forms.ComboBox  " +
       "' Drag Me line to your declaration section. \n"+
+      "Me.comboBox1 = New System.Windows.Forms.ComboBox \n"+
       "Me.comboBox1.Location = New System.Drawing.Point(80, 100) \n"+
       "Me.comboBox1.Name = \"comboBox1\" \n"+
       "Me.comboBox1.Size = New System.Drawing.Size(121, 21) \n"+
@@ -540,6 +547,7 @@ namespace EditPlusForNET
       "' Replace button1 with the name of your button. Click Replace All. \n"+
       "Friend WithEvents checkedListBox1 As System.Windows.Forms.CheckedListBox  " +
       "' Drag Me line to your declaration section. \n"+
+      "Me.checkedListBox1 = New System.Windows.Forms.CheckedListBox \n"+
       "Me.checkedListBox1.Location = New System.Drawing.Point(112, 96) \n"+
       "Me.checkedListBox1.Name = \"checkedListBox1\" \n"+
       "Me.checkedListBox1.Size = New System.Drawing.Size(120, 94) \n"+
@@ -555,6 +563,7 @@ namespace EditPlusForNET
       "' Replace button1 with the name of your button. Click Replace All. \n"+
       "Friend WithEvents dateTimePicker1 As System.Windows.Forms.DateTimePicker  " +
       "' Drag Me line to your declaration section. \n"+
+      "Me.dateTimePicker1 = New System.Windows.Forms.DateTimePicker \n"+
       "Me.dateTimePicker1.Location = New System.Drawing.Point(16, 24) \n"+
       "Me.dateTimePicker1.Name = \"dateTimePicker1\" \n"+
       "Me.Controls.Add (dateTimePicker1) \n\n";
@@ -566,6 +575,7 @@ namespace EditPlusForNET
       "' Replace button1 with the name of your button. Click Replace All. \n"+
       "Friend WithEvents groupBox1 As System.Windows.Forms.GroupBox  " +
       "' Drag Me line to your declaration section. \n"+
+      "Me.groupBox1 = New System.Windows.Forms.GroupBox \n"+
       "Me.groupBox1.Location = New System.Drawing.Point(40, 40) \n"+
       "Me.groupBox1.Name = \"groupBox1\" \n"+
       "Me.groupBox1.TabStop = false \n"+
@@ -577,6 +587,9 @@ namespace EditPlusForNET
       "' hScrollBar1 \n"+
       "' Use Ctrl-H to perform Find/Replace in a selection. \n"+
       "' Replace button1 with the name of your button. Click Replace All. \n"+
+      "Friend WithEvents hScrollBar1 As System.Windows.Forms.HScrollBar "+
+      "' Drag Me line to your declaration section. \n"+
+      "Me.hScrollBar1 = New System.Windows.Forms.HScrollBar \n"+
       "Me.hScrollBar1.Location = New System.Drawing.Point(40, 40) \n"+
       "Me.hScrollBar1.Name = \"hScrollBar1\" \n"+
       "Me.Controls.Add (hScrollBar1) \n";
@@ -597,8 +610,7 @@ namespace EditPlusForNET
       "Me.components = New System.ComponentModel.Container \n"+
       "Me.imageList1 = New System.Windows.Forms.ImageList(Me.components) \n"+
       "Me.imageList1.ImageSize = New System.Drawing.Size(16, 16) \n"+
-      "Me.imageList1.TransparentColor = System.Drawing.Color.Transparent \n"+
-      "Me.Controls.Add (imageList1) \n";
+      "Me.imageList1.TransparentColor = System.Drawing.Color.Transparent \n";
 
     public const string INSERT_VBNET_LABEL =
       "' \n"+
@@ -725,9 +737,9 @@ namespace EditPlusForNET
       "' radioButton1 \n"+
       "' Use Ctrl-H to perform Find/Replace in a selection. \n"+
       "' Replace button1 with the name of your button. Click Replace All. \n"+
-      "Me.radioButton1 = New System.Windows.Forms.RadioButton "+
-      "' Drag Me line to your declaration section. \n"+
       "Friend WithEvents radioButton1 As System.Windows.Forms.RadioButton  " +
+      "' Drag Me line to your declaration section. \n"+
+      "Me.radioButton1 = New System.Windows.Forms.RadioButton "+
       "\n"+
       "Me.radioButton1.Location = New System.Drawing.Point(40, 240) \n"+
       "Me.radioButton1.Name = \"radioButton1\" \n"+
@@ -887,7 +899,7 @@ namespace EditPlusForNET
       "Friend WithEvents trackBar1 As System.Windows.Forms.TrackBar "+
       "' Drag Me line to your declaration section. \n"+
       "Me.trackBar1 = New System.Windows.Forms.TrackBar \n"+
-      "((System.ComponentModel.ISupportInitialize)(Me.trackBar1)).BeginInit \n"+
+      "CType(Me.trackBar1, System.ComponentModel.ISupportInitialize).BeginInit \n"+
       "Me.trackBar1.Location = New System.Drawing.Point(80, 184) \n"+
       "Me.trackBar1.Name = \"trackBar1\" \n"+
       "Me.Controls.Add(Me.trackBar1) \n";
@@ -1344,7 +1356,7 @@ namespace EditPlusForNET
     public const string MouseOverActIg =
     "<HEAD>\n" +
     "<SCRIPT LANGUAGE=\"JAVASCRIPT\">\n" +
-    "<!-- if (document.images)\n"+
+    "<!--\nif (document.images)\n"+
     "{\n\n" +
     "  Button1off = new Image();\n" +
     "  Button1off.src = \"button1a.gif\";\n" +
@@ -1384,7 +1396,8 @@ namespace EditPlusForNET
     "{ for (var i=0; i<changeImages.arguments.length; i+=2)\n" +
     "{ document[changeImages.arguments[i]].src = eval(changeImages.arguments[i+1] + \".src\");\n" +
     "}}}\n" +
-    "// -->\n\n" +
+    "// -->\n" +
+    "</SCRIPT>\n\n" +
     "</HEAD>\n\n" +
     "<BODY>\n\n" +
     "<A HREF=\"doc1.html\" onMouseOver=\"changeImages('Button1', 'Button1on', 'ActiveImage', 'ActiveImage1')\" onMouseOut=\"changeImages('Button1', 'Button1off', 'ActiveImage', 'ActiveImageDefault')\"><IMG NAME=\"Button1\" SRC=\"button1a.gif\" WIDTH=100 HEIGHT=35 BORDER=0></A><BR>\n" +

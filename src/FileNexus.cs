@@ -393,10 +393,10 @@ namespace EditPlusForNET
 								try
 								{
 									// Filters with several extensions fetch every file and compare
-									// Path.GetExtension of the file's text. Filters with one
+									// Path.GetExtension of the file's text, in lower case. Filters with one
 									// extension pass a wildcard pattern to GetFiles instead.
-									if(Path.GetExtension(file.ToString()) == ".asp".ToString() ||
-										Path.GetExtension(file.ToString()) == ".asa".ToString())
+									if(Path.GetExtension(file.ToString()).ToLowerInvariant() == ".asp".ToString() ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".asa".ToString())
 									{
 									FileListItem item = new FileListItem(file);
 									m_lvFileView.Items.Add( item );
@@ -414,10 +414,10 @@ namespace EditPlusForNET
 								try
 								{
 
-									if(Path.GetExtension(file.ToString()) == ".aspx".ToString() ||
-										Path.GetExtension(file.ToString()) == ".asax".ToString() ||
-										Path.GetExtension(file.ToString()) == ".ascx".ToString() ||
-										Path.GetExtension(file.ToString()) == ".asmx".ToString())
+									if(Path.GetExtension(file.ToString()).ToLowerInvariant() == ".aspx".ToString() ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".asax".ToString() ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".ascx".ToString() ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".asmx".ToString())
 									{
 										FileListItem item = new FileListItem(file);
 										m_lvFileView.Items.Add( item );
@@ -462,11 +462,11 @@ namespace EditPlusForNET
 							{
 								try
 								{
-									if(Path.GetExtension(file.ToString()) == ".htm".ToString() ||
-										Path.GetExtension(file.ToString()) == ".html".ToString() ||
-										Path.GetExtension(file.ToString()) == ".htt".ToString() ||
-										Path.GetExtension(file.ToString()) == ".hta".ToString() ||
-										Path.GetExtension(file.ToString()) == ".dhtml".ToString())
+									if(Path.GetExtension(file.ToString()).ToLowerInvariant() == ".htm".ToString() ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".html".ToString() ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".htt".ToString() ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".hta".ToString() ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".dhtml".ToString())
 									{
 										FileListItem item = new FileListItem(file);
 										m_lvFileView.Items.Add( item );
@@ -483,8 +483,8 @@ namespace EditPlusForNET
 							{
 								try
 								{
-									if(Path.GetExtension(file.ToString()) == ".js".ToString() ||
-										Path.GetExtension(file.ToString()) == ".jscript".ToString())
+									if(Path.GetExtension(file.ToString()).ToLowerInvariant() == ".js".ToString() ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".jscript".ToString())
 									{
 										FileListItem item = new FileListItem(file);
 										m_lvFileView.Items.Add( item );
@@ -571,9 +571,9 @@ namespace EditPlusForNET
 							{
 								try
 								{
-									if(Path.GetExtension(file.ToString()) == ".xml".ToString() ||
-										Path.GetExtension(file.ToString()) == ".xsl".ToString() ||
-										Path.GetExtension(file.ToString()) == ".xsd".ToString())
+									if(Path.GetExtension(file.ToString()).ToLowerInvariant() == ".xml".ToString() ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".xsl".ToString() ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".xsd".ToString())
 									{
 										FileListItem item = new FileListItem(file);
 										m_lvFileView.Items.Add( item );
@@ -622,7 +622,7 @@ namespace EditPlusForNET
 		{
 	           get 
 	         {
-					return m_lvFileView.SelectedItems.ToString();
+					return m_lvFileView.SelectedItems.Count > 0 ? m_lvFileView.SelectedItems[0].Text : "";
 			 }
 		}
 

@@ -85,6 +85,7 @@ namespace EditPlusForNET.Tests
 			Ui.DoubleClickFile(m_fileNexus, "b.cs");
 
 			Assert.Equal(Path.GetFullPath(path), Path.GetFullPath(raised.Replace('\\', Path.DirectorySeparatorChar)));
+			Assert.Equal("b.cs", m_fileNexus.GetCurrentFileSelected);
 		}
 	}
 }

@@ -1,6 +1,9 @@
 using System;
+using System.CodeDom.Compiler;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
+using Microsoft.CSharp;
 using ActiproSoftware.SyntaxEditor;
 using Xunit;
 
@@ -32,7 +35,7 @@ namespace EditPlusForNET.Tests
 			get { return Ui.Find<EditControl>(Documents.SelectedTab); }
 		}
 
-		private void Click(params string[] path)
+		private MenuItem Item(params string[] path)
 		{
 			Menu.MenuItemCollection items = m_mainForm.Menu.MenuItems;
 			MenuItem found = null;
@@ -45,7 +48,12 @@ namespace EditPlusForNET.Tests
 				}
 				items = found.MenuItems;
 			}
-			found.PerformClick();
+			return found;
+		}
+
+		private void Click(params string[] path)
+		{
+			Item(path).PerformClick();
 		}
 
 		private EditControl Open(string name, string text)
@@ -148,6 +156,35 @@ namespace EditPlusForNET.Tests
 			Assert.Equal("Untitled.cs*", Documents.SelectedTab.Text);
 			Assert.Equal("C#", Active.syntaxEditor.Document.Language.Key);
 			Assert.Equal(EnumAndConstDeclare.INSERT_CSHARP_BUTTON + EnumAndConstDeclare.ADDNEW_CLASS_CSHARP, Active.syntaxEditor.Document.Text);
+		}
+
+		[Fact]
+		public void InsertedCSharpControlCodeBuildsAndRunsInANewForm()
+		{
+			Click("File", "New", "Window Form (C#)");
+			TextBox view = Ui.Find<TextBox>(Active);
+			view.SelectionStart = view.Text.IndexOf("\t\t\tthis.Size");
+			// Timer and Tooltip declare their own components field, which a form already has.
+			foreach (MenuItem item in Item("Insert", "C#").MenuItems)
+			{
+				if (item.Text != "Timer" && item.Text != "Tooltip")
+					item.PerformClick();
+			}
+			// As the user does, each marked declaration is dragged into the class.
+			StringBuilder declarations = new StringBuilder();
+			StringBuilder code = new StringBuilder();
+			foreach (string line in Active.syntaxEditor.Document.Text.Split('\n'))
+				(line.Contains("Drag this line") ? declarations : code).AppendLine(line);
+			code.Replace("public Form1()", declarations + "public Form1()");
+
+			CompilerParameters parameters = new CompilerParameters(new string[] {"System.dll", "System.Drawing.dll", "System.Windows.Forms.dll"});
+			CompilerResults results = new CSharpCodeProvider().CompileAssemblyFromSource(parameters, code.ToString());
+			StringBuilder errors = new StringBuilder();
+			foreach (CompilerError error in results.Errors)
+				errors.Append(error.IsWarning ? "" : error.ErrorText + "\n");
+			Assert.Equal("", errors.ToString());
+			using (Form form = (Form)results.CompiledAssembly.CreateInstance("YourNamespace.Form1"))
+				Assert.Equal("checkBox1", form.Controls["checkBox1"].Text);
 		}
 
 		[Fact]

@@ -65,9 +65,8 @@ namespace EditPlusForNET
 			}
 			try
 			{
-				// The library's attribute value is cast to System.IO.FileAttributes so it shows as
-				// flag names, for example "ReadOnly, Archive".
-				SubItems.Add( ((FileAttributes)file.Attributes).ToString() );
+				// The attributes show as flag names, for example "ReadOnly, Archive".
+				SubItems.Add( file.Attributes.ToString() );
 			}
 			catch
 			{
@@ -95,7 +94,7 @@ namespace EditPlusForNET
 	{
 		#region EVENTS AND DELEGATES
 		//This delegate declaration regulates the objects the implement this event.
-		public delegate void FileNexusEventHanlder(Object sender, FileNexusEventArgs e);
+		public delegate void FileNexusEventHandler(Object sender, FileNexusEventArgs e);
 
 		//This is the definition of the constructor Event that carries enough info to create the 
 		//file space 
@@ -116,14 +115,14 @@ namespace EditPlusForNET
 			}
 		}
 		//we declare the event.
-		public event FileNexusEventHanlder LislViewDoubleClick;
+		public event FileNexusEventHandler ListViewDoubleClick;
         #endregion
 
 		#region Private Members
 		private bool m_preventTreeUpdate = false;
 		#endregion
 
-		#region Windows Forms Designer Localscos
+		#region Windows Forms Designer Variables
 		private System.Windows.Forms.Splitter splitter;
 		private System.Windows.Forms.TreeView m_tvFolderView;
 		private System.Windows.Forms.ColumnHeader FileListColName;
@@ -174,7 +173,7 @@ namespace EditPlusForNET
 			base.Dispose( disposing );
 		}
 		
-		#region Component Designer Localscos
+		#region Component Designer generated code
 		private void InitializeComponent()
 		{
               components = new System.ComponentModel.Container();
@@ -239,7 +238,7 @@ namespace EditPlusForNET
 		    this.splitter.Size = new System.Drawing.Size(350, 8);
 		    this.splitter.TabIndex = 3;
 		    this.splitter.TabStop = false;
-		    this.splitter.SplitterMoved += new System.Windows.Forms.SplitterEventHandler(this.splitter_MouseMove);
+		    this.splitter.SplitterMoved += new System.Windows.Forms.SplitterEventHandler(this.splitter_SplitterMoved);
 		    this.splitter.MouseHover += new System.EventHandler(this.splitter_MouseHover);
 		    // 
 		    // m_tvFolderView
@@ -296,7 +295,7 @@ namespace EditPlusForNET
 		private void splitter_MouseHover(object sender, EventArgs e)
 		{
 		}
-		private void splitter_MouseMove(object sender, System.Windows.Forms.SplitterEventArgs e)
+		private void splitter_SplitterMoved(object sender, System.Windows.Forms.SplitterEventArgs e)
 		{
 		}
 		private void FileNexus_Load(object sender, System.EventArgs e)
@@ -364,10 +363,9 @@ namespace EditPlusForNET
 				Cursor.Current = Cursors.WaitCursor;
 				try
 				{
-					int selIndex = cboFileType.SelectedIndex;
 					// The case numbers must match the order of the items in cboFileType. Adding or
 					// reordering combo items means changing these cases too.
-					switch ( selIndex )
+					switch ( cboFileType.SelectedIndex )
 					{
 						case 0:
 							AbstractFile[] allFiles = node.Folder.GetFiles( false );
@@ -395,8 +393,8 @@ namespace EditPlusForNET
 									// Filters with several extensions fetch every file and compare
 									// Path.GetExtension of the file's text, in lower case. Filters with one
 									// extension pass a wildcard pattern to GetFiles instead.
-									if(Path.GetExtension(file.ToString()).ToLowerInvariant() == ".asp".ToString() ||
-										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".asa".ToString())
+									if(Path.GetExtension(file.ToString()).ToLowerInvariant() == ".asp" ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".asa")
 									{
 									FileListItem item = new FileListItem(file);
 									m_lvFileView.Items.Add( item );
@@ -414,10 +412,10 @@ namespace EditPlusForNET
 								try
 								{
 
-									if(Path.GetExtension(file.ToString()).ToLowerInvariant() == ".aspx".ToString() ||
-										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".asax".ToString() ||
-										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".ascx".ToString() ||
-										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".asmx".ToString())
+									if(Path.GetExtension(file.ToString()).ToLowerInvariant() == ".aspx" ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".asax" ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".ascx" ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".asmx")
 									{
 										FileListItem item = new FileListItem(file);
 										m_lvFileView.Items.Add( item );
@@ -443,8 +441,8 @@ namespace EditPlusForNET
 							}
 							break;
 						case 4:
-							AbstractFile[] IniFiles = node.Folder.GetFiles( false, new object []{"*.ini"});
-							foreach( AbstractFile file in IniFiles )
+							AbstractFile[] iniFiles = node.Folder.GetFiles( false, new object []{"*.ini"});
+							foreach( AbstractFile file in iniFiles )
 							{
 								try
 								{
@@ -462,11 +460,11 @@ namespace EditPlusForNET
 							{
 								try
 								{
-									if(Path.GetExtension(file.ToString()).ToLowerInvariant() == ".htm".ToString() ||
-										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".html".ToString() ||
-										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".htt".ToString() ||
-										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".hta".ToString() ||
-										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".dhtml".ToString())
+									if(Path.GetExtension(file.ToString()).ToLowerInvariant() == ".htm" ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".html" ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".htt" ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".hta" ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".dhtml")
 									{
 										FileListItem item = new FileListItem(file);
 										m_lvFileView.Items.Add( item );
@@ -483,8 +481,8 @@ namespace EditPlusForNET
 							{
 								try
 								{
-									if(Path.GetExtension(file.ToString()).ToLowerInvariant() == ".js".ToString() ||
-										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".jscript".ToString())
+									if(Path.GetExtension(file.ToString()).ToLowerInvariant() == ".js" ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".jscript")
 									{
 										FileListItem item = new FileListItem(file);
 										m_lvFileView.Items.Add( item );
@@ -571,9 +569,9 @@ namespace EditPlusForNET
 							{
 								try
 								{
-									if(Path.GetExtension(file.ToString()).ToLowerInvariant() == ".xml".ToString() ||
-										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".xsl".ToString() ||
-										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".xsd".ToString())
+									if(Path.GetExtension(file.ToString()).ToLowerInvariant() == ".xml" ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".xsl" ||
+										Path.GetExtension(file.ToString()).ToLowerInvariant() == ".xsd")
 									{
 										FileListItem item = new FileListItem(file);
 										m_lvFileView.Items.Add( item );
@@ -603,17 +601,15 @@ namespace EditPlusForNET
         private void m_lvFileView_DoubleClick(object sender, EventArgs e)
 	    {
             {
-                string s_FileName = "";
-                FolderTreeNode strNode = (FolderTreeNode) m_tvFolderView.SelectedNode;
-                s_FileName = strNode.FullPath;
+                string s_FileName = m_tvFolderView.SelectedNode.FullPath;
                 // The node path is joined to the item text with a backslash unless the path
                 // already ends in one. For example, the root "C:\" with "a.txt" gives "C:\a.txt",
                 // and "C:\src" gives "C:\src\a.txt".
                 s_FileName = (s_FileName.Trim().Substring(s_FileName.Length -1 )=="\\" ?  s_FileName : s_FileName + "\\") + m_lvFileView.Items[m_lvFileView.SelectedIndices[0]].Text;
-                if(LislViewDoubleClick!=null) 
+                if(ListViewDoubleClick!=null) 
 	            {
 		            // The sender passed on to handlers is the list view, not this control.
-		            LislViewDoubleClick(sender, new FileNexusEventArgs(s_FileName));
+		            ListViewDoubleClick(sender, new FileNexusEventArgs(s_FileName));
 	            }
             }
         }

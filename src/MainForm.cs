@@ -229,7 +229,7 @@ namespace EditPlusForNET
 			this.tabPageDirectory.Text = "Directory";
 			this.fileNexus.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.fileNexus.Name = "fileNexus";
-			this.fileNexus.LislViewDoubleClick += new EditPlusForNET.FileNexus.FileNexusEventHanlder(this.fileNexus_LislViewDoubleClick);
+			this.fileNexus.ListViewDoubleClick += new EditPlusForNET.FileNexus.FileNexusEventHandler(this.fileNexus_ListViewDoubleClick);
 			// 
 			// tabPageCodeSnippets
 			// 
@@ -452,7 +452,7 @@ namespace EditPlusForNET
 			return null;
 		}
 
-		private void fileNexus_LislViewDoubleClick(object sender, FileNexus.FileNexusEventArgs e)
+		private void fileNexus_ListViewDoubleClick(object sender, FileNexus.FileNexusEventArgs e)
 		{
 			// The explorer joins the path with "\" from the tree's FullPath.
 			string path = e.GetCurrentFileSelected.Replace('\\', Path.DirectorySeparatorChar);

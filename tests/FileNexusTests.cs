@@ -80,7 +80,7 @@ namespace EditPlusForNET.Tests
 			string path = m_folder.Write("b.cs", "");
 			Ui.OpenFolder(m_fileNexus, m_folder.FullName);
 			string raised = null;
-			m_fileNexus.LislViewDoubleClick += delegate(object sender, FileNexus.FileNexusEventArgs e) { raised = e.GetCurrentFileSelected; };
+			m_fileNexus.ListViewDoubleClick += delegate(object sender, FileNexus.FileNexusEventArgs e) { raised = e.GetCurrentFileSelected; };
 
 			Ui.DoubleClickFile(m_fileNexus, "b.cs");
 

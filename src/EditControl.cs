@@ -299,40 +299,40 @@ namespace EditPlusForNET
 
 						case "XMLCommentTagListTrigger":
 							// Grab current MemberList and populate it
-							IntelliPromptMemberList memberList2 = syntaxEditor.IntelliPrompt.MemberList;
-							memberList2.ImageList = SyntaxEditor.ReflectionImageList;
+							IntelliPromptMemberList commentTagList = syntaxEditor.IntelliPrompt.MemberList;
+							commentTagList.ImageList = SyntaxEditor.ReflectionImageList;
 							// Every doc-comment tag item shares this image index from
 							// ReflectionImageList.
 							int imageIndex = 43;
 
-							memberList2.Clear();
+							commentTagList.Clear();
 							// Descriptions are shown as markup, so angle brackets are written as
 							// &lt; and &gt;.
-							memberList2.Add(new IntelliPromptMemberListItem("c", imageIndex, "Indicates that text within the tag should be marked as code.  Use &lt;code&gt; to indicate multiple lines as code."));
-							memberList2.Add(new IntelliPromptMemberListItem("code", imageIndex, "Indicates multiple lines as code. Use &lt;c&gt; to indicate that text within a description should be marked as code."));
-							memberList2.Add(new IntelliPromptMemberListItem("example", imageIndex, "Specifies an example of how to use a method or other library member."));
+							commentTagList.Add(new IntelliPromptMemberListItem("c", imageIndex, "Indicates that text within the tag should be marked as code.  Use &lt;code&gt; to indicate multiple lines as code."));
+							commentTagList.Add(new IntelliPromptMemberListItem("code", imageIndex, "Indicates multiple lines as code. Use &lt;c&gt; to indicate that text within a description should be marked as code."));
+							commentTagList.Add(new IntelliPromptMemberListItem("example", imageIndex, "Specifies an example of how to use a method or other library member."));
 							// The extra two strings are the text placed before and after the caret
 							// on insertion, for example exception cref="|".
-							memberList2.Add(new IntelliPromptMemberListItem("exception", imageIndex, "Specifies which exceptions a class can throw.", "exception cref=\"", "\""));
-							memberList2.Add(new IntelliPromptMemberListItem("include", imageIndex, "Refers to comments in another file that describe the types and members in your source code.", "include file='", "' path='[@name=\"\"]'/>"));
-							memberList2.Add(new IntelliPromptMemberListItem("list", imageIndex, "Provides a container for list items.", "list type=\"", "\""));
-							memberList2.Add(new IntelliPromptMemberListItem("listheader", imageIndex, "Defines the heading row of either a table or definition list."));
-							memberList2.Add(new IntelliPromptMemberListItem("item", imageIndex, "Defines an item in a table or definition list."));
-							memberList2.Add(new IntelliPromptMemberListItem("term", imageIndex, "A term to define, which will be defined in text."));
-							memberList2.Add(new IntelliPromptMemberListItem("description", imageIndex, "Either an item in a bullet or numbered list or the definition of a term."));
-							memberList2.Add(new IntelliPromptMemberListItem("para", imageIndex, "Provides a paragraph container."));
-							memberList2.Add(new IntelliPromptMemberListItem("param", imageIndex, "Describes one of the parameters for the method.", "param name=\"", "\"/>"));
-							memberList2.Add(new IntelliPromptMemberListItem("paramref", imageIndex, "Indicates that a word is a parameter.", "paramref name=\"", "\"/>"));
-							memberList2.Add(new IntelliPromptMemberListItem("permission", imageIndex, "Documents the access of a member.", "permission cref=\"", "\""));
-							memberList2.Add(new IntelliPromptMemberListItem("remarks", imageIndex, "Specifies overview information about a class or other type."));
-							memberList2.Add(new IntelliPromptMemberListItem("returns", imageIndex, "Describes the return value for a method declaration."));
-							memberList2.Add(new IntelliPromptMemberListItem("see", imageIndex, "Specifies a link from within text.", "see cref=\"", "\"/>"));
-							memberList2.Add(new IntelliPromptMemberListItem("seealso", imageIndex, "Specifies the text that you might want to appear in a See Also section.", "seealso cref=\"", "\"/>"));
-							memberList2.Add(new IntelliPromptMemberListItem("summary", imageIndex, "Describes a member for a type."));
-							memberList2.Add(new IntelliPromptMemberListItem("value", imageIndex, "Describes the value for a property declaration."));
+							commentTagList.Add(new IntelliPromptMemberListItem("exception", imageIndex, "Specifies which exceptions a class can throw.", "exception cref=\"", "\""));
+							commentTagList.Add(new IntelliPromptMemberListItem("include", imageIndex, "Refers to comments in another file that describe the types and members in your source code.", "include file='", "' path='[@name=\"\"]'/>"));
+							commentTagList.Add(new IntelliPromptMemberListItem("list", imageIndex, "Provides a container for list items.", "list type=\"", "\""));
+							commentTagList.Add(new IntelliPromptMemberListItem("listheader", imageIndex, "Defines the heading row of either a table or definition list."));
+							commentTagList.Add(new IntelliPromptMemberListItem("item", imageIndex, "Defines an item in a table or definition list."));
+							commentTagList.Add(new IntelliPromptMemberListItem("term", imageIndex, "A term to define, which will be defined in text."));
+							commentTagList.Add(new IntelliPromptMemberListItem("description", imageIndex, "Either an item in a bullet or numbered list or the definition of a term."));
+							commentTagList.Add(new IntelliPromptMemberListItem("para", imageIndex, "Provides a paragraph container."));
+							commentTagList.Add(new IntelliPromptMemberListItem("param", imageIndex, "Describes one of the parameters for the method.", "param name=\"", "\"/>"));
+							commentTagList.Add(new IntelliPromptMemberListItem("paramref", imageIndex, "Indicates that a word is a parameter.", "paramref name=\"", "\"/>"));
+							commentTagList.Add(new IntelliPromptMemberListItem("permission", imageIndex, "Documents the access of a member.", "permission cref=\"", "\""));
+							commentTagList.Add(new IntelliPromptMemberListItem("remarks", imageIndex, "Specifies overview information about a class or other type."));
+							commentTagList.Add(new IntelliPromptMemberListItem("returns", imageIndex, "Describes the return value for a method declaration."));
+							commentTagList.Add(new IntelliPromptMemberListItem("see", imageIndex, "Specifies a link from within text.", "see cref=\"", "\"/>"));
+							commentTagList.Add(new IntelliPromptMemberListItem("seealso", imageIndex, "Specifies the text that you might want to appear in a See Also section.", "seealso cref=\"", "\"/>"));
+							commentTagList.Add(new IntelliPromptMemberListItem("summary", imageIndex, "Describes a member for a type."));
+							commentTagList.Add(new IntelliPromptMemberListItem("value", imageIndex, "Describes the value for a property declaration."));
 
-							if (memberList2.Count > 0) 
-								memberList2.Show();
+							if (commentTagList.Count > 0) 
+								commentTagList.Show();
 							break;
 					}
 					#endregion
@@ -526,7 +526,7 @@ namespace EditPlusForNET
 				TitleChange(this,new EditControlEventArgs(this));
 			}
 		}
-		public void EditControl_TilteChange(object sender, EditControlEventArgs e)
+		public void EditControl_TitleChange(object sender, EditControlEventArgs e)
 		{
 
 		}

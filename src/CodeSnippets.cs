@@ -259,7 +259,7 @@ namespace EditPlusForNET {
 		private void tvCodeSnippets_DoubleClick(object sender, System.EventArgs e)
 		{
 			//-----------------------------------
-			String leExpand   = tvCodeSnippets.SelectedNode.Text;
+			String leNodeText   = tvCodeSnippets.SelectedNode.Text;
 			// An empty string here means "no snippet", and the event is not raised. That means no
 			// case may ever map to an empty template.
 			String leCodeSnippet   = String.Empty;
@@ -268,7 +268,7 @@ namespace EditPlusForNET {
 			// be unique across the whole tree. The JavaScript and JScript branches share the same
 			// labels and therefore the same snippets. A label that matches no case, such as a
 			// language folder, yields no snippet.
-			switch(leExpand) {
+			switch(leNodeText) {
 				#region C# Code Snippets	
 				//-------------------------------------------
 				case "dowhile":

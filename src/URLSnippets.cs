@@ -145,85 +145,85 @@ namespace EditPlusForNET
 			if ( SnippetCache.URLIndexes == null )
 			{
 				// Room for 128 entries at load factor 0.5 holds all 64 titles without rehashing.
-				Hashtable URIs = new Hashtable( 128, 0.5f );
+				Hashtable indexes = new Hashtable( 128, 0.5f );
 				// Keys must match the node texts in InitializeComponent exactly, and each title
 				// only once, since Add throws on a duplicate key. A renamed node no longer
 				// resolves and keeps its old Tag or none.
-				URIs.Add( ".NET Framework Overview", 0 );
-				URIs.Add( ".NET Platform as Component Infrastructure", 1 );
-				URIs.Add( ".NET: Type Fundamentals -- MSDN Magazine, December 2000", 2 );
-				URIs.Add( "A .NET Primer", 3 );
-				URIs.Add( "ADO.NET's Primary Objects", 4 );
-				URIs.Add( "An Analysis of .NET", 5 );
-				URIs.Add( "Introducing ADO.NET", 6 );
-				URIs.Add( "Introducing ADO+: Data Access Services for the Microsoft .NET Framework -- MSDN Magazine, November 2000", 7 );
-				URIs.Add( "Resource Management in .NET", 8 );
-				URIs.Add( "XML and SOAP--Essential to .NET", 9 );
-				URIs.Add( "XML in .NET: .NET Framework XML Classes and C# Offer Simple, Scalable Data Manipulation -- MSDN Magazine, January 2001", 10 );
-				URIs.Add( "Welcome to DotNeteXtreme.com", 11 );
-				URIs.Add( ".NET Magazine - Home Page", 12 );
-				URIs.Add( ".netToday: Home Page", 13 );
-				URIs.Add( ".netWire Home - The Source For Microsoft .NET News", 14 );
-				URIs.Add( "Code Library - ASP.NET training and ASP.NET tutorials and ASP.NET resources", 15 );
-				URIs.Add( "DevX: .NET Zone", 16 );
-				URIs.Add( "Dot Net Buzz-Microsoft .net information including Microsoft's .netframework, XML, c#, Visual basic, visual studio, ASP, ADO and the .net platform", 17 );
-				URIs.Add( "DotNetJunkies.com - Putting the dot in .NET", 18 );
-				URIs.Add( "DotNetNut - A .NET Community", 19 );
-				URIs.Add( "GotDotNet User Samples", 20 );
-				URIs.Add( "Microsoft .NET", 21 );
-				URIs.Add( "The Advanced C#/.NET Tutorial by Priya Natarajan", 22 );
-				URIs.Add( "C Sharp Help : For C# Developers", 23 );
-				URIs.Add( "C# Corner", 24 );
-				URIs.Add( "C# Index", 25 );
-				URIs.Add( "C# Station", 26 );
-				URIs.Add( "CSharp-source", 27 );
-				URIs.Add( "Microsoft .NET Home Page", 28 );
-				URIs.Add( "Visual Studio Next Generation", 29 );
-				URIs.Add( "Visual Studio Next Generation: Web Forms", 30 );
-				URIs.Add( "Visual Studio.NET Resources and Links", 31 );
-				URIs.Add( "Window Forms", 32 );
-				URIs.Add( "All the Web, All the Time", 33 );
-				URIs.Add( "Alta Vista", 34 );
-				URIs.Add( "Go.com", 35 );
-				URIs.Add( "Google", 36 );
-				URIs.Add( "HotBot", 37 );
-				URIs.Add( "Lycos", 38 );
-				URIs.Add( "MSN Search", 39 );
-				URIs.Add( "YAHOO!", 40 );
-				URIs.Add( "Java", 41 );
-				URIs.Add( "JavaScript Language Reference", 42 );
-				URIs.Add( "JavaScript-Netscape Corp", 43 );
-				URIs.Add( "Python Language Site", 44 );
-				URIs.Add( "VBScript Language Reference", 45 );
-				URIs.Add( "Active Server Pages", 46 );
-				URIs.Add( "ASP 101 - Welcome to ASP 101", 47 );
-				URIs.Add( "ASP Active Server Pages PowerASP.com", 48 );
-				URIs.Add( "ASPCode.net - the place for free ASP code, ASP scripts, ASP applications", 49 );
-				URIs.Add( "Microsoft Server Technologies", 50 );
-				URIs.Add( "JavaServer Pages(TM) Technology", 51 );
-				URIs.Add( "Server Pages .com - The Resource Directory for Server Pages, Java, Active, ASP, JSP, Servlets, and others", 52 );
-				URIs.Add( "Jspin.com - The JSP Resource Index", 53 );
-				URIs.Add( "JSPInsider -Home Page- Java Server Page Resources and JSP Code", 54 );
-				URIs.Add( "DevShed - The Open Source Web Development Site", 55 );
-				URIs.Add( "PHP: Hypertext Preprocessor", 56 );
-				URIs.Add( "PHPBuilder.com - The Resource For PHP Developers", 57 );
-				URIs.Add( "Zend / Where PHP meets eBusiness", 58 );
-				URIs.Add( "Lindqvist's WSH Bazaar", 59 );
-				URIs.Add( "Marek's Jscript WSH Site", 60 );
-				URIs.Add( "Microsoft Script Site", 61 );
-				URIs.Add( "Win32 Scripting", 62 );
-				URIs.Add( "Windows Script", 63 );
-				SnippetCache.URLIndexes = URIs;
+				indexes.Add( ".NET Framework Overview", 0 );
+				indexes.Add( ".NET Platform as Component Infrastructure", 1 );
+				indexes.Add( ".NET: Type Fundamentals -- MSDN Magazine, December 2000", 2 );
+				indexes.Add( "A .NET Primer", 3 );
+				indexes.Add( "ADO.NET's Primary Objects", 4 );
+				indexes.Add( "An Analysis of .NET", 5 );
+				indexes.Add( "Introducing ADO.NET", 6 );
+				indexes.Add( "Introducing ADO+: Data Access Services for the Microsoft .NET Framework -- MSDN Magazine, November 2000", 7 );
+				indexes.Add( "Resource Management in .NET", 8 );
+				indexes.Add( "XML and SOAP--Essential to .NET", 9 );
+				indexes.Add( "XML in .NET: .NET Framework XML Classes and C# Offer Simple, Scalable Data Manipulation -- MSDN Magazine, January 2001", 10 );
+				indexes.Add( "Welcome to DotNeteXtreme.com", 11 );
+				indexes.Add( ".NET Magazine - Home Page", 12 );
+				indexes.Add( ".netToday: Home Page", 13 );
+				indexes.Add( ".netWire Home - The Source For Microsoft .NET News", 14 );
+				indexes.Add( "Code Library - ASP.NET training and ASP.NET tutorials and ASP.NET resources", 15 );
+				indexes.Add( "DevX: .NET Zone", 16 );
+				indexes.Add( "Dot Net Buzz-Microsoft .net information including Microsoft's .netframework, XML, c#, Visual basic, visual studio, ASP, ADO and the .net platform", 17 );
+				indexes.Add( "DotNetJunkies.com - Putting the dot in .NET", 18 );
+				indexes.Add( "DotNetNut - A .NET Community", 19 );
+				indexes.Add( "GotDotNet User Samples", 20 );
+				indexes.Add( "Microsoft .NET", 21 );
+				indexes.Add( "The Advanced C#/.NET Tutorial by Priya Natarajan", 22 );
+				indexes.Add( "C Sharp Help : For C# Developers", 23 );
+				indexes.Add( "C# Corner", 24 );
+				indexes.Add( "C# Index", 25 );
+				indexes.Add( "C# Station", 26 );
+				indexes.Add( "CSharp-source", 27 );
+				indexes.Add( "Microsoft .NET Home Page", 28 );
+				indexes.Add( "Visual Studio Next Generation", 29 );
+				indexes.Add( "Visual Studio Next Generation: Web Forms", 30 );
+				indexes.Add( "Visual Studio.NET Resources and Links", 31 );
+				indexes.Add( "Window Forms", 32 );
+				indexes.Add( "All the Web, All the Time", 33 );
+				indexes.Add( "Alta Vista", 34 );
+				indexes.Add( "Go.com", 35 );
+				indexes.Add( "Google", 36 );
+				indexes.Add( "HotBot", 37 );
+				indexes.Add( "Lycos", 38 );
+				indexes.Add( "MSN Search", 39 );
+				indexes.Add( "YAHOO!", 40 );
+				indexes.Add( "Java", 41 );
+				indexes.Add( "JavaScript Language Reference", 42 );
+				indexes.Add( "JavaScript-Netscape Corp", 43 );
+				indexes.Add( "Python Language Site", 44 );
+				indexes.Add( "VBScript Language Reference", 45 );
+				indexes.Add( "Active Server Pages", 46 );
+				indexes.Add( "ASP 101 - Welcome to ASP 101", 47 );
+				indexes.Add( "ASP Active Server Pages PowerASP.com", 48 );
+				indexes.Add( "ASPCode.net - the place for free ASP code, ASP scripts, ASP applications", 49 );
+				indexes.Add( "Microsoft Server Technologies", 50 );
+				indexes.Add( "JavaServer Pages(TM) Technology", 51 );
+				indexes.Add( "Server Pages .com - The Resource Directory for Server Pages, Java, Active, ASP, JSP, Servlets, and others", 52 );
+				indexes.Add( "Jspin.com - The JSP Resource Index", 53 );
+				indexes.Add( "JSPInsider -Home Page- Java Server Page Resources and JSP Code", 54 );
+				indexes.Add( "DevShed - The Open Source Web Development Site", 55 );
+				indexes.Add( "PHP: Hypertext Preprocessor", 56 );
+				indexes.Add( "PHPBuilder.com - The Resource For PHP Developers", 57 );
+				indexes.Add( "Zend / Where PHP meets eBusiness", 58 );
+				indexes.Add( "Lindqvist's WSH Bazaar", 59 );
+				indexes.Add( "Marek's Jscript WSH Site", 60 );
+				indexes.Add( "Microsoft Script Site", 61 );
+				indexes.Add( "Win32 Scripting", 62 );
+				indexes.Add( "Windows Script", 63 );
+				SnippetCache.URLIndexes = indexes;
 			}
 
 			// Lookup is by display text, so two nodes with the same title would get the same
 			// number.
-			string l_RE = tvURLSnippets.SelectedNode.Text;
+			string l_Title = tvURLSnippets.SelectedNode.Text;
 			// A Hashtable indexer returns null for a missing key, so category nodes and unknown
 			// titles skip tagging without an exception.
-			if ( l_RE != null && SnippetCache.URLIndexes[l_RE] != null ) 
+			if ( l_Title != null && SnippetCache.URLIndexes[l_Title] != null ) 
 			{
-				switch ( ( int ) SnippetCache.URLIndexes[l_RE] ) 
+				switch ( ( int ) SnippetCache.URLIndexes[l_Title] ) 
 				{
 					case 0:
 						tvURLSnippets.SelectedNode.Tag = 0;

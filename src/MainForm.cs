@@ -454,8 +454,9 @@ namespace EditPlusForNET
 
 		private void fileNexus_ListViewDoubleClick(object sender, FileNexus.FileNexusEventArgs e)
 		{
-			// The explorer joins the path with "\" from the tree's FullPath.
-			string path = e.GetCurrentFileSelected.Replace('\\', Path.DirectorySeparatorChar);
+			// The explorer joins the path with "\" from the tree's FullPath, also after a root such
+			// as "/" that already ends in a separator.
+			string path = e.GetCurrentFileSelected.Replace(Path.DirectorySeparatorChar + "\\", Path.DirectorySeparatorChar.ToString()).Replace('\\', Path.DirectorySeparatorChar);
 			EditControl editControl = NewDocument(Path.GetFileName(path));
 			editControl.syntaxEditor.Document.LoadFile(path);
 			string key = LanguageKey(path);
